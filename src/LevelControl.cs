@@ -1,0 +1,4 @@
+public static class LevelControl
+{
+	public static int levelno;
+}
