@@ -20,7 +20,7 @@ public class complete : MonoBehaviour
     public void next()
     {
         // Levels run 1 to 20: at 19 or below the saved number is raised by one; at 20 or above
-        // play wraps to level 1 without changing the saved "Levelno".
+        // play and the saved "Levelno" wrap to level 1.
         if (PlayerPrefs.GetInt("Levelno") <= 19)
         {
             PlayerPrefs.SetInt("Levelno", PlayerPrefs.GetInt("Levelno") + 1);
@@ -34,6 +34,7 @@ public class complete : MonoBehaviour
         else
         {
             LevelControl.levelno = 1;
+			PlayerPrefs.SetInt("Levelno", 1);
 			StartCoroutine(LevelController.staticInstance.LoadAsynchronously(SceneManager.GetActiveScene().name));
         }
         // A "noAdd" value of 0 means ads were not removed; any other value skips the interstitial.

@@ -17,7 +17,7 @@ public class CompleteTests
 
 	[Theory]
 	[InlineData(5, 6, 6)]
-	[InlineData(20, 20, 1)]
+	[InlineData(20, 1, 1)]
 	public void NextRaisesOrWraps(int saved, int after, int level)
 	{
 		PlayerPrefs.SetInt("Levelno", saved);
